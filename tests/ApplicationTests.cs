@@ -19,6 +19,7 @@ namespace Sega_Model_3_UI_for_20240128.Tests {
             };
             timer.Start();
             try {
+                // so that each Run builds its main window anew, as the first one does
                 global::Sega_Model_3_UI_for_20240128.My.MyProject.Application.ApplicationContext.MainForm = null;
                 global::Sega_Model_3_UI_for_20240128.My.MyProject.Application.Run(new string[0]);
             } finally {
